@@ -12,7 +12,7 @@ public partial class Converted : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        lbCmd.Text = "Using command line: " + Global.cmd;
-        lbFile.Text = "Converted file: <a href="+ "temp/" + Path.GetFileName(Global.destination) + ">" + Path.GetFileName(Global.destination) + "</a>";
+        lbCmd.Text = "Using command line: " + HttpUtility.HtmlEncode(Global.cmd);
+        lbFile.Text = "Converted file: <a href=\"" + "temp/" + Uri.EscapeDataString(Path.GetFileName(Global.destination) ?? "") + "\">" + HttpUtility.HtmlEncode(Path.GetFileName(Global.destination)) + "</a>";
     }
 }

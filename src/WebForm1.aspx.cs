@@ -33,6 +33,12 @@ public partial class WebForm1 : System.Web.UI.Page
         else
         {
             IntPtr dllRegisterServerPtr = GetProcAddress(libraryPtr, "DllRegisterServer");
+            if (dllRegisterServerPtr == IntPtr.Zero)
+            {
+                lbStatus.Text = "Registration fail!";
+                FreeLibrary(libraryPtr);
+                return;
+            }
             DLLRegisterServerDelegate dllRegisterServer = Marshal.GetDelegateForFunctionPointer(dllRegisterServerPtr,
             typeof(DLLRegisterServerDelegate)) as DLLRegisterServerDelegate;
             int result = dllRegisterServer();

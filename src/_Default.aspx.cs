@@ -18,10 +18,16 @@ public partial class _Default : System.Web.UI.Page
     {
         if (FileUpload1.HasFile)
         {
-            string fileName = MapPath("temp/") + FileUpload1.FileName;
+            string uploadExt = Path.GetExtension(FileUpload1.FileName).ToLowerInvariant();
+            if (uploadExt != ".htm" && uploadExt != ".html")
+            {
+                Label1.Text = "Only HTML files (.htm, .html) can be converted.";
+                return;
+            }
+            string fileName = MapPath("temp/") + Guid.NewGuid().ToString("N") + "_" + FileUpload1.FileName;
             Directory.CreateDirectory(MapPath("temp/"));
             FileUpload1.SaveAs(fileName);
-            Label1.Text = "File Uploaded: " + FileUpload1.FileName;
+            Label1.Text = "File Uploaded: " + HttpUtility.HtmlEncode(FileUpload1.FileName);
 
             Type objType = Type.GetTypeFromProgID("HTMLConverter.HTMLConverterX");
             if (objType == null)
@@ -49,18 +55,15 @@ public partial class _Default : System.Web.UI.Page
 }
 public static class Global
 {
-    private static string _cmd;
-
     public static string cmd
     {
-        get { return _cmd; }
-        set { _cmd = value; }
+        get { return HttpContext.Current.Session["cmd"] as string; }
+        set { HttpContext.Current.Session["cmd"] = value; }
     }
-    private static string _destination;
 
     public static string destination
     {
-        get { return _destination; }
-        set { _destination = value; }
+        get { return HttpContext.Current.Session["destination"] as string; }
+        set { HttpContext.Current.Session["destination"] = value; }
     }
 }
